@@ -48,7 +48,7 @@ namespace risk_of_rain_2_mod
 
         private void RecalculateStatsAPI_GetStatCoefficients(CharacterBody sender, RecalculateStatsAPI.StatHookEventArgs args)
         {
-            args.jumpPowerMultAdd += sender.inventory.GetItemCount(ketchup.ItemDef.itemIndex) / 20f;
+            args.jumpPowerMultAdd += (sender.inventory?.GetItemCount(ketchup.ItemDef.itemIndex) ?? 0) / 20f;
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Unity, BepInEx, R2API and Risk of Rain 2: only what Class1.cs and Game.cs call.
+// Stand-in for Unity, BepInEx, R2API and Risk of Rain 2: only what Ketchup.cs and Game.cs call.
 using System;
 namespace UnityEngine
 {

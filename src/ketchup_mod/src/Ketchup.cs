@@ -31,7 +31,7 @@ namespace risk_of_rain_2_mod
 
         public void init()
         {
-            AssetBundle mainAssetBundle = AssetBundle.LoadFromFile(string.Concat(System.IO.Path.GetDirectoryName(typeof(Ketchup).Assembly.Location), "/assetBundles/ketchup"));
+            AssetBundle mainAssetBundle = AssetBundle.LoadFromFile(System.IO.Path.GetDirectoryName(typeof(Ketchup).Assembly.Location) + "/assetBundles/ketchup");
             Sprite spr = mainAssetBundle.LoadAsset<Sprite>("Assets/Risk2Mod/ketchup.png");
             Debug.Log(spr);
             GameObject ketchup_prefab = mainAssetBundle.LoadAsset<GameObject>("Assets/Risk2Mod/Ketchup.prefab");
